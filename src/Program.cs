@@ -50,7 +50,7 @@ namespace lmSubscribe
             {
                 string strDesc = "";
                 Product p = new Product();
-                string[] installedProducts = p.FindInstalledProducts();
+                string[] installedProducts = p.FindInstalledProducts().ToArray();
                 foreach (string s in installedProducts)
                 {
                     LicenseFile t = new LicenseFile(s, DateTime.Now);
