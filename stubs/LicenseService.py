@@ -47,5 +47,6 @@ class Handler(BaseHTTPRequestHandler):
         pass
 
 
+server = HTTPServer(("127.0.0.1", 8888), Handler)
 print("listening on 127.0.0.1:8888", flush=True)
-HTTPServer(("127.0.0.1", 8888), Handler).serve_forever()
+server.serve_forever()
