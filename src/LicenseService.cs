@@ -133,26 +133,10 @@ namespace lmSubscribe.LicenseService {
     public partial class StatusInfoType {
 
         /// <remarks/>
-        public StatusType status;
+        public EntitlementOrderService.StatusType status;
 
         /// <remarks/>
         public string reason;
-    }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4016")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:com.macrovision:flexnet/operations")]
-    public enum StatusType {
-
-        /// <remarks/>
-        SUCCESS,
-
-        /// <remarks/>
-        FAILURE,
-
-        /// <remarks/>
-        PARTIAL_FAILURE,
     }
 
     /// <remarks/>
