@@ -6,7 +6,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using lmSubscribe;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -15,7 +14,8 @@ namespace lmSubscribe.Tests
 {
     /// <summary>
     /// A licence folder of the test's own: WINDIR, the sc.exe table and the current directory
-    /// (where debug.log lands) all point into it, and the saved state in Common starts empty.
+    /// (where debug.log lands) all point into it; Common's site, path, product flag and debug
+    /// flag start unset.
     /// </summary>
     public class LicenceFolder : IDisposable
     {
