@@ -22,15 +22,15 @@ namespace lmSubscribe
         }
 
         /// <summary>
-        /// Clears the calling product's flag; the service is removed once no product flag remains,
-        /// or at once when force is set.
+        /// Clears the calling product's flag when the saved settings hold it; the service is removed
+        /// once no product flag remains, or at once when force is set.
         /// </summary>
         public void UnInstallService(string svcName, string path, bool force)
         {
             Product p = new Product();
             Common.ReadVariables(p);
-            if (p.IsCallerDK(path)) p.uninstallDK(p);
-            if (p.IsCallerLK(path)) p.uninstallLK(p);
+            if (p.IsCallerDK(path) && p.dk) p.uninstallDK(p);
+            if (p.IsCallerLK(path) && p.lk) p.uninstallLK(p);
             Common.Debug(moduleName, "product flag is " + Common.productFlag + ", force is " + force);
             if (Common.productFlag == 0 || force)
             {

@@ -62,6 +62,17 @@ namespace lmSubscribe.Tests
             }
         }
 
+        [Fact]
+        public void UninstallWithNothingSavedWritesNoSettings()
+        {
+            using (LicenceFolder folder = new LicenceFolder())
+            {
+                new ServiceInstaller().UnInstallService(name, Product(folder, "lksvc.exe"), false);
+
+                Assert.False(File.Exists(Common.licenseFile()));
+            }
+        }
+
         private static string Product(LicenceFolder folder, string exe)
         {
             string dir = Path.Combine(folder.Root, "app");
