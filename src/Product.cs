@@ -273,7 +273,7 @@ namespace lmSubscribe{
 
         public int getProductFlag(string path, int oldProductFlag)
         {
-            int newProductFlag = 0;
+            int newProductFlag = oldProductFlag;
             if (IsCallerDK(path))
                 newProductFlag |= PRODUCT_DK_ONLY;
             else if (IsCallerLK(path))
