@@ -153,7 +153,7 @@ namespace lmSubscribe
 
                 if (!si.InstallService(Directory.GetParent(Application.ExecutablePath).FullName + "\\" + Common.serviceExe, Properties.Resources.svcName, Properties.Resources.svcDispName))
                 {
-                    MessageBox.Show(Properties.Resources.svcError, Properties.Resources.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    throw new ApplicationException(Properties.Resources.svcError);
                 }   
                 this.Cursor = Cursors.Default;
                 MessageBox.Show(Properties.Resources.OKMessage, Properties.Resources.Information, MessageBoxButtons.OK);
