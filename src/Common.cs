@@ -103,51 +103,52 @@ namespace lmSubscribe
             password = "";
             if (File.Exists(licenseFile()))
             {
-                TextReader reader = new StreamReader(licenseFile());
-                string line;
-                int lineCount = 0;
-                while ((line = reader.ReadLine()) != null)
+                using (TextReader reader = new StreamReader(licenseFile()))
                 {
-                    if (lineCount == 0)
+                    string line;
+                    int lineCount = 0;
+                    while ((line = reader.ReadLine()) != null)
                     {
-                        fnoSite = Crypto.DecryptString(line);
-                    }
-                    else if (lineCount == 1)
-                    {
-                        userId = Crypto.DecryptString(line);
-                    }
-                    else if (lineCount == 2)
-                    {
-                        password = Crypto.DecryptString(line);
-                    }
-                    else if (lineCount == 3)
-                    {
-                        hostid = Crypto.DecryptString(line);
-                    }
-                    else if (lineCount == 4)
-                    {
-                        path = Crypto.DecryptString(line);
-                    }
-                    else if (lineCount == 5)
-                    {
-                        productFlag = System.Convert.ToInt32(Crypto.DecryptString(line));
-                        // Runs right after productFlag is set, so the product attributes follow
-                        // the stored flag.
-                        p.setProductAttributes();
-
-                    }
-                    else if (lineCount == 6)
-                    {
-                        // Only "true" sets debug; any other value leaves it as it was, so a flag
-                        // already set on the command line stays on.
-                        if (Crypto.DecryptString(line).Equals("true"))
+                        if (lineCount == 0)
                         {
-                            debugVariable = true;
+                            fnoSite = Crypto.DecryptString(line);
                         }
+                        else if (lineCount == 1)
+                        {
+                            userId = Crypto.DecryptString(line);
+                        }
+                        else if (lineCount == 2)
+                        {
+                            password = Crypto.DecryptString(line);
+                        }
+                        else if (lineCount == 3)
+                        {
+                            hostid = Crypto.DecryptString(line);
+                        }
+                        else if (lineCount == 4)
+                        {
+                            path = Crypto.DecryptString(line);
+                        }
+                        else if (lineCount == 5)
+                        {
+                            productFlag = System.Convert.ToInt32(Crypto.DecryptString(line));
+                            // Runs right after productFlag is set, so the product attributes follow
+                            // the stored flag.
+                            p.setProductAttributes();
+
+                        }
+                        else if (lineCount == 6)
+                        {
+                            // Only "true" sets debug; any other value leaves it as it was, so a flag
+                            // already set on the command line stays on.
+                            if (Crypto.DecryptString(line).Equals("true"))
+                            {
+                                debugVariable = true;
+                            }
+                        }
+                        lineCount++;
                     }
-                    lineCount++;
                 }
-                reader.Close();
             }
             // Runs even when no file exists, so the URIs always have a value afterwards.
             setSiteSpecifics();
@@ -162,23 +163,24 @@ namespace lmSubscribe
                 // is cleared first and set again below.
                 File.SetAttributes(filename, File.GetAttributes(filename) & ~FileAttributes.Hidden);
             }
-            TextWriter reader = new StreamWriter(filename);
-            reader.WriteLine(Crypto.EncryptString(fnoSite));
-            reader.WriteLine(Crypto.EncryptString(userId));
-            reader.WriteLine(Crypto.EncryptString(password));
-            reader.WriteLine(Crypto.EncryptString(hostid));
-            reader.WriteLine(Crypto.EncryptString(path));
-            reader.WriteLine(Crypto.EncryptString(productFlag.ToString()));
-            if (debugVariable)
+            using (TextWriter reader = new StreamWriter(filename))
             {
-                reader.WriteLine(Crypto.EncryptString("true"));
+                reader.WriteLine(Crypto.EncryptString(fnoSite));
+                reader.WriteLine(Crypto.EncryptString(userId));
+                reader.WriteLine(Crypto.EncryptString(password));
+                reader.WriteLine(Crypto.EncryptString(hostid));
+                reader.WriteLine(Crypto.EncryptString(path));
+                reader.WriteLine(Crypto.EncryptString(productFlag.ToString()));
+                if (debugVariable)
+                {
+                    reader.WriteLine(Crypto.EncryptString("true"));
+                }
+                else
+                {
+                    reader.WriteLine(Crypto.EncryptString("false"));
+                }
+                File.SetAttributes(filename, File.GetAttributes(filename) | FileAttributes.Hidden);
             }
-            else
-            {
-                reader.WriteLine(Crypto.EncryptString("false"));
-            }
-            File.SetAttributes(filename, File.GetAttributes(filename) | FileAttributes.Hidden);
-            reader.Close();
         }
 
         public static void Debug(string caller, string s)
