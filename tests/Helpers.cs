@@ -79,6 +79,14 @@ namespace lmSubscribe.Tests
             Common.WriteVariables(new Product());
         }
 
+        /// <summary>The product flag that the saved settings hold.</summary>
+        public static int SavedFlag()
+        {
+            Common.productFlag = -1;
+            Common.ReadVariables(new Product());
+            return Common.productFlag;
+        }
+
         public static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);

@@ -39,9 +39,7 @@ namespace lmSubscribe.Tests
                     Assert.Matches("^[0-9a-f]{12}$", Command.hostid);
                     Assert.NotNull(service.WaitFor("user=alice hostid=" + Command.hostid + " product=lifekeeper state=ACTIVE"));
                     Assert.Equal(7, File.ReadAllLines(Common.licenseFile()).Length);
-                    Common.productFlag = 0;
-                    Common.ReadVariables(new Product());
-                    Assert.Equal(3, Common.productFlag);
+                    Assert.Equal(3, LicenceFolder.SavedFlag());
                     string log = File.ReadAllText(Path.Combine(folder.Root, "debug.log"));
                     Assert.Contains("host id is " + Command.hostid, log);
                     Assert.Contains("product type is lkwc", log);

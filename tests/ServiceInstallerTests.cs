@@ -38,7 +38,7 @@ namespace lmSubscribe.Tests
                 si.UnInstallService(name, lk, false);
 
                 Assert.Contains("does not exist", LicenceFolder.Sc("query " + name));
-                Assert.Equal(0, SavedFlag());
+                Assert.Equal(0, LicenceFolder.SavedFlag());
             }
         }
 
@@ -54,7 +54,7 @@ namespace lmSubscribe.Tests
 
                 si.UnInstallService(name, lk, false);
                 Assert.Contains("STATE: RUNNING", LicenceFolder.Sc("query " + name));
-                Assert.Equal(1, SavedFlag());
+                Assert.Equal(1, LicenceFolder.SavedFlag());
 
                 si.UnInstallService(name, lk, true);
                 Assert.Contains("does not exist", LicenceFolder.Sc("query " + name));
@@ -79,13 +79,6 @@ namespace lmSubscribe.Tests
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, exe), "");
             return dir;
-        }
-
-        private static int SavedFlag()
-        {
-            Common.productFlag = -1;
-            Common.ReadVariables(new Product());
-            return Common.productFlag;
         }
     }
 }
