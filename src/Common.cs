@@ -163,21 +163,21 @@ namespace lmSubscribe
                 // is cleared first and set again below.
                 File.SetAttributes(filename, File.GetAttributes(filename) & ~FileAttributes.Hidden);
             }
-            using (TextWriter reader = new StreamWriter(filename))
+            using (TextWriter writer = new StreamWriter(filename))
             {
-                reader.WriteLine(Crypto.EncryptString(fnoSite));
-                reader.WriteLine(Crypto.EncryptString(userId));
-                reader.WriteLine(Crypto.EncryptString(password));
-                reader.WriteLine(Crypto.EncryptString(hostid));
-                reader.WriteLine(Crypto.EncryptString(path));
-                reader.WriteLine(Crypto.EncryptString(productFlag.ToString()));
+                writer.WriteLine(Crypto.EncryptString(fnoSite));
+                writer.WriteLine(Crypto.EncryptString(userId));
+                writer.WriteLine(Crypto.EncryptString(password));
+                writer.WriteLine(Crypto.EncryptString(hostid));
+                writer.WriteLine(Crypto.EncryptString(path));
+                writer.WriteLine(Crypto.EncryptString(productFlag.ToString()));
                 if (debugVariable)
                 {
-                    reader.WriteLine(Crypto.EncryptString("true"));
+                    writer.WriteLine(Crypto.EncryptString("true"));
                 }
                 else
                 {
-                    reader.WriteLine(Crypto.EncryptString("false"));
+                    writer.WriteLine(Crypto.EncryptString("false"));
                 }
                 File.SetAttributes(filename, File.GetAttributes(filename) | FileAttributes.Hidden);
             }
