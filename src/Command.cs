@@ -10,8 +10,8 @@ namespace lmSubscribe
     {
         private static Process p;
         private static string pFileName = "cmd.exe";
-        private static string argumentsStart1 = " /c ";
-        private static string argumentsStart2 = "lmhostid.exe -n";
+        private static string runSwitch = " /c ";
+        private static string hostidCommand = "lmhostid.exe -n";
         public static string hostid = "";
 
         static Command()
@@ -24,18 +24,18 @@ namespace lmSubscribe
             p.StartInfo.RedirectStandardOutput = true;
             p.StartInfo.RedirectStandardError = true;
             p.StartInfo.WorkingDirectory = Common.path;
-            p.StartInfo.Arguments = argumentsStart1 + argumentsStart2;
+            p.StartInfo.Arguments = runSwitch + hostidCommand;
             // This blocks until the tool closes its output, so first access to Command waits for
             // the external process.
             p.Start();
-            string temp;
-            while ((temp = p.StandardOutput.ReadLine()) != null)
+            string line;
+            while ((line = p.StandardOutput.ReadLine()) != null)
             {
-                if (temp.Contains("\""))
+                if (line.Contains("\""))
                 {
                     // Takes the 12 characters after the opening quote; if several lines hold a
                     // quote, the last one wins.
-                    hostid = temp.Substring(1, 12);
+                    hostid = line.Substring(1, 12);
                 }
             }
         }
