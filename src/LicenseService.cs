@@ -19,11 +19,11 @@ namespace lmSubscribe.LicenseService {
             System.Net.HttpWebRequest webRequest = (System.Net.HttpWebRequest)base.GetWebRequest(uri);
             System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(EntitlementOrderService.EntitlementOrderService.ValidateServerCertificate);
             if (webRequest.PreAuthenticate == true) {
-                System.Net.NetworkCredential encoded = (System.Net.NetworkCredential)webRequest.Credentials.GetCredential(uri, "Basic");
-                if (encoded == null) {
+                System.Net.NetworkCredential credential = webRequest.Credentials.GetCredential(uri, "Basic");
+                if (credential == null) {
                     throw new System.ApplicationException(lmSubscribe.Properties.Resources.credentialError);
                 }
-                webRequest.Headers["Authorization"] = "Basic " + Convert.ToBase64String(new System.Text.UTF8Encoding().GetBytes(encoded.UserName + ":" + encoded.Password));
+                webRequest.Headers["Authorization"] = "Basic " + Convert.ToBase64String(new System.Text.UTF8Encoding().GetBytes(credential.UserName + ":" + credential.Password));
             }
             return webRequest;
         }

@@ -92,13 +92,13 @@ namespace lmSubscribe.EntitlementOrderService {
             System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate);
             System.Net.ServicePointManager.MaxServicePointIdleTime = 0;
             if (webRequest.PreAuthenticate == true) {
-                System.Net.NetworkCredential encoded = (System.Net.NetworkCredential)webRequest.Credentials.GetCredential(uri, "Basic");
+                System.Net.NetworkCredential credential = webRequest.Credentials.GetCredential(uri, "Basic");
                 Common.Debug("EntitlementOrderService", "***request credentials is called");
-                if (encoded != null) {
-                    Common.Debug("EntitlementOrderService", "***request " + encoded.UserName);
+                if (credential != null) {
+                    Common.Debug("EntitlementOrderService", "***request " + credential.UserName);
                     // We are creating string "Username:Password"
                     // based on the user-entered user name and password.
-                    string svcCredentials = Convert.ToBase64String(new System.Text.UTF8Encoding().GetBytes(encoded.UserName + ":" + encoded.Password));
+                    string svcCredentials = Convert.ToBase64String(new System.Text.UTF8Encoding().GetBytes(credential.UserName + ":" + credential.Password));
                     // If the preauthenticate property is true, we fill the HTTP-header with our
                     // encoded authentication data.
                     // We add the Authorization header and to it the credentials.
