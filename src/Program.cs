@@ -30,8 +30,6 @@ namespace lmSubscribe
                 bool forceUninstall = false;
                 ServiceInstaller si = new ServiceInstaller();
 
-                Product p = new Product();
-
                 if (args.Length > 1)
                 {
                     if (args[1].Equals("debug"))
@@ -50,11 +48,10 @@ namespace lmSubscribe
             {
                 string strDesc = "";
                 Product p = new Product();
-                string[] installedProducts = p.FindInstalledProducts().ToArray();
-                foreach (string s in installedProducts)
+                foreach (string s in p.FindInstalledProducts())
                 {
-                    LicenseFile t = new LicenseFile(s, DateTime.Now);
-                    strDesc = strDesc + s + " - (" + t.getDifferenceInDays(0) + ")" + Properties.Resources.ExpiryNumber;
+                    LicenseFile licenseFile = new LicenseFile(s, DateTime.Now);
+                    strDesc = strDesc + s + " - (" + licenseFile.getDifferenceInDays(0) + ")" + Properties.Resources.ExpiryNumber;
                     strDesc += "\n";
                 }
                 MessageBox.Show(strDesc, Properties.Resources.Information,
