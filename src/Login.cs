@@ -91,9 +91,9 @@ namespace lmSubscribe
 
                 // The query counts fulfilments whose host id equals this machine's, whose product
                 // name contains this product's name, and whose state is ACTIVE.
-                SimpleQueryType hostid = new SimpleQueryType();
-                hostid.value = Common.hostid;
-                hostid.searchType = simpleSearchType.EQUALS;
+                SimpleQueryType hostidQuery = new SimpleQueryType();
+                hostidQuery.value = Common.hostid;
+                hostidQuery.searchType = simpleSearchType.EQUALS;
 
                 SimpleQueryType productQuery = new SimpleQueryType();
                 productQuery.value = this.product.getFNOProductName(productFeatureCode);
@@ -105,7 +105,7 @@ namespace lmSubscribe
                 state.searchType = simpleSearchType.EQUALS;
 
                 fulfillmentsQueryParametersType fqpt = new fulfillmentsQueryParametersType();
-                fqpt.hostId = hostid;
+                fqpt.hostId = hostidQuery;
                 fqpt.product = productQuery;
                 fqpt.state = state;
 
