@@ -234,17 +234,17 @@ namespace lmSubscribe
 
                 // Counts the kept lines so an emptied file is removed instead of left behind.
                 oldLicenseFile = new StreamReader(newLicenseFileName);
-                int i2 = 0;
+                int numberOfKeptLines = 0;
                 while ((line = oldLicenseFile.ReadLine()) != null)
                 {
-                    i2++;
+                    numberOfKeptLines++;
                 }
                 oldLicenseFile.Close();
 
                 // The original must be gone first, because File.Move throws when the target
                 // exists.
                 File.Delete(fileInfo.FullName);
-                if (i2 == 0)
+                if (numberOfKeptLines == 0)
                 {
                     Common.Debug(moduleName, "Delete file " + newLicenseFileName);
                     File.Delete(newLicenseFileName);
@@ -268,23 +268,23 @@ namespace lmSubscribe
             string filename = Common.licenseDir();
 
             filename += dtNow.Year.ToString();
-            int tempint = dtNow.Month;
-            if (tempint < 10)
+            int monthOrDay = dtNow.Month;
+            if (monthOrDay < 10)
             {
-                filename += "0" + tempint.ToString();
+                filename += "0" + monthOrDay.ToString();
             }
             else
             {
-                filename += tempint.ToString();
+                filename += monthOrDay.ToString();
             }
-            tempint = dtNow.Day;
-            if (tempint < 10)
+            monthOrDay = dtNow.Day;
+            if (monthOrDay < 10)
             {
-                filename += "0" + tempint.ToString();
+                filename += "0" + monthOrDay.ToString();
             }
             else
             {
-                filename += tempint.ToString();
+                filename += monthOrDay.ToString();
             }
             filename += licenseExtension;
             #endregion
